@@ -1,4 +1,5 @@
 using System;
+namespace AutoMate.Resources.AMTA;
 
 
 public partial class ResourceStrings {

@@ -1,3 +1,4 @@
+namespace AutoMate.Resources.AMTA;
 public partial class ResourceStrings {
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace AutoMate.Resources.AMTA
 {
     using System.CodeDom.Compiler;
-    using AutoMate.Messages.WCF.AMTS;
 
     public partial class ResourceStrings
     {
