@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Xunit;
+using AutoMate.Resources.AMTA;
 using Managers = AutoMate.Resources.AMTA.Managers;
 
 namespace AutoMate.Resources.Tests
@@ -25,12 +26,25 @@ namespace AutoMate.Resources.Tests
         }
 
         [Fact]
-        public void FormatStringsHoldTheirFirstSlot()
+        public void EveryAdministratorTextIsFound()
         {
-            var keys = TextProperties(typeof(Managers.ResourceStrings))
-                .Where(p => p.Name.EndsWith("StringFormat") || p.Name.EndsWith("FormatString"));
-            var noSlot = keys.Where(p => !((string)p.GetValue(null)).Contains("{0}")).Select(p => p.Name).ToList();
-            Assert.Empty(noSlot);
+            AssertEveryTextFound(typeof(ResourceStrings));
+        }
+
+        [Fact]
+        public void FormatStringsHoldTheirFirstSlotAndFormat()
+        {
+            // LicensingPanelDemoStringFormat's text has no slot of its own.
+            var keys = TextProperties(typeof(Managers.ResourceStrings)).Concat(TextProperties(typeof(ResourceStrings)))
+                .Where(p => p.Name.EndsWith("StringFormat") || p.Name.EndsWith("FormatString"))
+                .Where(p => p.Name != nameof(ResourceStrings.LicensingPanelDemoStringFormat));
+            var bad = keys.Where(p =>
+            {
+                var text = (string)p.GetValue(null);
+                try { string.Format(text, "a", "b", "c"); } catch (FormatException) { return true; }
+                return !text.Contains("{0}");
+            }).Select(p => p.Name).ToList();
+            Assert.Empty(bad);
         }
     }
 }
