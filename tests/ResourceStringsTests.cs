@@ -32,6 +32,12 @@ namespace AutoMate.Resources.Tests
         }
 
         [Fact]
+        public void TaskSavedByTheDisconnectedBuilderIsOfferedByTheImportDialog()
+        {
+            Assert.Equal(ResourceStrings.TaskPanelImportBrowseFilter, Managers.ResourceStrings.DisconnectedTaskBuilderSaveAsFilter);
+        }
+
+        [Fact]
         public void FormatStringsHoldTheirFirstSlotAndFormat()
         {
             // LicensingPanelDemoStringFormat's text has no slot of its own.
