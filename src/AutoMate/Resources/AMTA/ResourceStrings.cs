@@ -44,8 +44,7 @@ namespace AutoMate.Resources.AMTA {
                     // .resources. If the class or the .resx moves to another namespace without
                     // this string changing, lookups throw MissingManifestResourceException when no
                     // neutral resources are found.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AutoMate.Resources.AMTA.ResourceStrings", typeof(ResourceStrings).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("AutoMate.Resources.AMTA.ResourceStrings", typeof(ResourceStrings).Assembly);
                 }
                 // Always returns a non-null manager, because the branch above fills the field
                 // whenever it is null.

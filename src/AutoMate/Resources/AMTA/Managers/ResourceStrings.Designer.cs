@@ -25,8 +25,7 @@ namespace AutoMate.Resources.AMTA.Managers {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AutoMate.Resources.AMTA.Managers.R", typeof(ResourceStrings).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("AutoMate.Resources.AMTA.Managers.R", typeof(ResourceStrings).Assembly);
                 }
                 return resourceMan;
             }
